@@ -693,7 +693,7 @@ namespace brirelio.html2pdf
                 if (iScreenReaders.Checked) Service.Permissions.Add(Html2PdfWrapper.Permission.ScreenReaders);
                 if (iModifyAnnotations.Checked) Service.Permissions.Add(Html2PdfWrapper.Permission.ModifyAnnotations);
                 if (iFillIn.Checked) Service.Permissions.Add(Html2PdfWrapper.Permission.FillIn);
-                if (iAllFeatures.Checked) Service.Permissions.Add(Html2PdfWrapper.Permission.AllFeatures);
+                if (iAllFeatures.Checked) Service.Permissions.Add(Html2PdfWrapper.Permission.All);
                 if (Service.OwnerPassword == null && Service.UserPassword == null && Service.Permissions.Count > 0)
                     err_list.Add(Txt("You need to specify at last one password to use permissions"));
             }
@@ -879,7 +879,7 @@ namespace brirelio.html2pdf
             iScreenReaders.Checked = Service.Permissions.Contains(Html2PdfWrapper.Permission.ScreenReaders);
             iModifyAnnotations.Checked = Service.Permissions.Contains(Html2PdfWrapper.Permission.ModifyAnnotations);
             iFillIn.Checked = Service.Permissions.Contains(Html2PdfWrapper.Permission.FillIn);
-            iAllFeatures.Checked = Service.Permissions.Contains(Html2PdfWrapper.Permission.AllFeatures);
+            iAllFeatures.Checked = Service.Permissions.Contains(Html2PdfWrapper.Permission.All);
         }
 
         /// <summary>
