@@ -93,7 +93,7 @@ namespace brirelio.html2pdf
         {
         }
 
-        private string _HttpWebServiceUri = "https://online.pdfconverter.example/";
+        private string _HttpWebServiceUri = Environment.GetEnvironmentVariable("HTML2PDF_SERVICE_URI") ?? "https://online.pdfconverter.example/";
         public Html2PdfWrapper(string uri, string license, string settings)
         {
             ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(RemoteCertificateValidationCallback);
@@ -953,6 +953,9 @@ namespace brirelio.html2pdf
                     // set setting
                     switch (setting_key)
                     {
+                        case "url":
+                            Uri = setting_value;
+                            break;
                         case "header":
                             Header = setting_value;
                             break;
