@@ -84,7 +84,7 @@ namespace brirelio.html2pdf
             {
                 byte[] pdf = h.CreatePDF(output == "-" ? null : output);
                 if (output == "-")
-                    Console.Write(Encoding.Default.GetString(pdf));
+                    Console.OpenStandardOutput().Write(pdf, 0, pdf.Length);
                 else if (!da.ContainsKey("quiet"))
                     Console.WriteLine(@"PDF saved as """ + output + @""".");
                 // Return success
