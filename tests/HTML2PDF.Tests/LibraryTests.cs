@@ -51,7 +51,7 @@ namespace HTML2PDF.Tests
         [Fact]
         public void SettingsTextIsWrittenAndReadBack()
         {
-            var w = new Html2PdfWrapper();
+            var w = new Html2PdfWrapper("http://example.test/page", null);
             w.Orientation = Html2PdfWrapper.PageOrientation.Landscape;
             w.PageSize = Html2PdfWrapper.PageSizes.Letter;
             w.Margin = new Html2PdfMargin(1, 2, 3, 4);
@@ -64,6 +64,7 @@ namespace HTML2PDF.Tests
             w.Permissions.Add(Html2PdfWrapper.Permission.Printing);
             w.OwnerPassword = "secret";
             var r = new Html2PdfWrapper(null, null, w.Settings);
+            Assert.Equal("http://example.test/page", r.Uri);
             Assert.Equal(Html2PdfWrapper.PageOrientation.Landscape, r.Orientation);
             Assert.Equal(Html2PdfWrapper.PageSizes.Letter, r.PageSize);
             Assert.Equal(new[] { 1, 2, 3, 4 }, new[] { r.Margin.Top, r.Margin.Bottom, r.Margin.Left, r.Margin.Right });

@@ -1,0 +1,54 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+
+namespace HTML2PDF.Tests
+{
+    /// <summary>
+    /// Starts the conversion service stand-in on a free port and points the client at it
+    /// </summary>
+    public class ServiceFixture : IDisposable
+    {
+        public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
+        private readonly Process service;
+
+        public ServiceFixture()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            service = Mono("ConversionService.exe", port.ToString());
+            service.StandardOutput.ReadLine();
+            Environment.SetEnvironmentVariable("HTML2PDF_SERVICE_URI", "http://127.0.0.1:" + port + "/");
+        }
+
+        /// <summary>
+        /// Start a program of the output folder under mono
+        /// </summary>
+        public static Process Mono(string exe, string args)
+        {
+            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(Dir, exe) + "\" " + args);
+            psi.UseShellExecute = false;
+            psi.RedirectStandardOutput = true;
+            return Process.Start(psi);
+        }
+
+        /// <summary>
+        /// A page of our own, as a file:// address
+        /// </summary>
+        public static string Page(string text)
+        {
+            string fn = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".html");
+            File.WriteAllText(fn, "<html><body><h1>" + text + "</h1></body></html>");
+            return new Uri(fn).AbsoluteUri;
+        }
+
+        public void Dispose()
+        {
+            service.Kill();
+        }
+    }
+}
