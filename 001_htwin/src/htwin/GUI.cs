@@ -444,7 +444,7 @@ namespace brirelio.html2pdf
                 Service.NoShrink = false;
                 Service.ImageQuality = 0;
                 Service.ImageDpi = 0;
-                Service.Zoom = 0;
+                Service.Zoom = 1;
                 Service.MinFontSize = 0;
             }
             // Special features
