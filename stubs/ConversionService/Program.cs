@@ -2,7 +2,9 @@
 // It takes Html2PdfWrapper.CreatePDF's form POST (data, license, plain), decodes the settings and renders the
 // page with Debian's wkhtmltopdf, each setting handed on as the wkhtmltopdf switch of the same meaning.
 // It stands in for the licence check too, and as such always refuses: a request with a licence key gets 403.
-// Usage: mono ConversionService.exe <port>
+// It answers the GUI's update check (GET update.php?client=windows&version=X) too: the download address
+// when the client's version is older than the newest one it was started with, else an empty body.
+// Usage: mono ConversionService.exe <port> [<newest version> <download address>]
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -48,8 +50,19 @@ namespace brirelio.html2pdf.stubs
             { "toclevelindentation", "--toc-level-indentation" }, { "tocfontsizeshrink", "--toc-text-size-shrink" }
         };
 
+        /// <summary>
+        /// Newest client version and its download address
+        /// </summary>
+        private static Version Newest;
+        private static string Download;
+
         static void Main(string[] args)
         {
+            if (args.Length == 3)
+            {
+                Newest = new Version(args[1]);
+                Download = args[2];
+            }
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + args[0] + "/");
             listener.Start();
@@ -69,6 +82,13 @@ namespace brirelio.html2pdf.stubs
             var ctx = (HttpListenerContext)state;
             try
             {
+                if (ctx.Request.HttpMethod == "GET")
+                {
+                    Version client;
+                    bool older = Newest != null && Version.TryParse(ctx.Request.QueryString["version"], out client) && client < Newest;
+                    Reply(ctx, 200, "OK", "text/plain", Encoding.UTF8.GetBytes(older ? Download : ""));
+                    return;
+                }
                 string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
                 var form = HttpUtility.ParseQueryString(body);
                 if (!string.IsNullOrEmpty(form["license"]))

@@ -1263,7 +1263,7 @@ namespace brirelio.html2pdf
                 string newURL;
                 using (var wc = new WebClient())
                 {
-                    newURL = wc.DownloadString("http://online.pdfclient.example/update.php?client=windows&version=" + Properties.Resources.Version).Trim();
+                    newURL = wc.DownloadString((Environment.GetEnvironmentVariable("HTML2PDF_UPDATE_URI") ?? "http://online.pdfclient.example/update.php") + "?client=windows&version=" + Properties.Resources.Version).Trim();
                     if (!newURL.StartsWith("http")) return;
                     Uri newUri;
                     if (!Uri.TryCreate(newURL, UriKind.Absolute, out newUri) || (newUri.Scheme != Uri.UriSchemeHttp && newUri.Scheme != Uri.UriSchemeHttps)) return;
