@@ -50,23 +50,13 @@ namespace HTML2PDF.Tests
         [Fact]
         public void UsePreconfigMergesTheSettingsTheGuiSaved()
         {
-            RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\HTML2PDF");
-            object saved = key.GetValue("settings");
-            try
-            {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\HTML2PDF"))
                 key.SetValue("settings", new Html2PdfWrapper { Orientation = Html2PdfWrapper.PageOrientation.Landscape, PageSize = Html2PdfWrapper.PageSizes.A5 }.Settings);
-                key.Flush();
-                string pdf = Path.GetTempFileName();
-                byte[] stdout;
-                Assert.Equal(0, Cli(ServiceFixture.Page("Preconfig") + " \"" + pdf + "\" --use-preconfig --pagesize=A4", out stdout));
-                Assert.Contains("orientation=Landscape", Encoding.UTF8.GetString(stdout));
-                Assert.Equal("842x595", MediaBox(File.ReadAllBytes(pdf)));
-            }
-            finally
-            {
-                if (saved == null) key.DeleteValue("settings", false); else key.SetValue("settings", saved);
-                key.Close();
-            }
+            string pdf = Path.GetTempFileName();
+            byte[] stdout;
+            Assert.Equal(0, Cli(ServiceFixture.Page("Preconfig") + " \"" + pdf + "\" --use-preconfig --pagesize=A4", out stdout));
+            Assert.Contains("orientation=Landscape", Encoding.UTF8.GetString(stdout));
+            Assert.Equal("842x595", MediaBox(File.ReadAllBytes(pdf)));
         }
 
         [Fact]

@@ -1,21 +1,28 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using Microsoft.Win32;
 
 namespace HTML2PDF.Tests
 {
     /// <summary>
-    /// Starts the conversion service stand-in on a free port and points the client at it
+    /// Starts the conversion service stand-in on a free port and points the client at it;
+    /// keeps the user's saved settings (Software\HTML2PDF) from the tests
     /// </summary>
     public class ServiceFixture : IDisposable
     {
         public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
         private readonly Process service;
+        private readonly Dictionary<string, object> saved = new Dictionary<string, object>();
 
         public ServiceFixture()
         {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\HTML2PDF"))
+                foreach (string name in key.GetValueNames())
+                    saved[name] = key.GetValue(name);
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
@@ -23,6 +30,7 @@ namespace HTML2PDF.Tests
             service = Mono("ConversionService.exe", port.ToString());
             service.StandardOutput.ReadLine();
             Environment.SetEnvironmentVariable("HTML2PDF_SERVICE_URI", "http://127.0.0.1:" + port + "/");
+            Environment.SetEnvironmentVariable("HTML2PDF_UPDATE_URI", "http://127.0.0.1:" + port + "/update.php");
         }
 
         /// <summary>
@@ -49,6 +57,10 @@ namespace HTML2PDF.Tests
         public void Dispose()
         {
             service.Kill();
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\HTML2PDF", false);
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\HTML2PDF"))
+                foreach (var value in saved)
+                    key.SetValue(value.Key, value.Value);
         }
     }
 }
