@@ -183,7 +183,7 @@ namespace HTML2PDF.Tests
         }
 
         [Fact]
-        public void BrowserAddonSwitchesWriteTheHostKeysAndSettings()
+        public void BrowserAddonSwitchesWriteAndDeleteTheHostKeys()
         {
             const string ie = @"Software\Microsoft\Internet Explorer\";
             Registry.CurrentUser.CreateSubKey(ie + "MenuExt").Close();
@@ -200,10 +200,24 @@ namespace HTML2PDF.Tests
                 Get<RadioButton>(gui, "iMDisabled").Checked = true;
                 Assert.Null(Registry.CurrentUser.OpenSubKey(ie + @"MenuExt\PDF Download"));
                 Assert.Null(Registry.CurrentUser.OpenSubKey(ie + @"Extensions\{2b1b0395-9de8-480c-889f-406992290fca}"));
-                Call(gui, "bSaveIE_LinkClicked", null, null);
-                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\HTML2PDF"))
-                    Assert.StartsWith("$", (string)key.GetValue("iesettings"));
             }
+        }
+
+        [Fact]
+        public void InternetExplorerAddonAnswersLicenceAndSettingsTheGuiSavedForIt()
+        {
+            using (GUI gui = Open("en"))
+            {
+                Get<ComboBox>(gui, "iOrientation").SelectedIndex = 1;
+                Get<TextBox>(gui, "iLicense").Text = "SOME-KEY";
+                Assert.True((bool)Call(gui, "SettingsToService"));
+                Call(gui, "bSaveIE_LinkClicked", null, null);
+            }
+            string[] answer = new Html2PdfIE().HTML2PDF("http://example.test/page").Split('\t');
+            Assert.Equal("SOME-KEY", answer[0]);
+            string settings = Encoding.Default.GetString(Convert.FromBase64String(answer[1].Substring(1)));
+            Assert.Contains("url=http://example.test/page\n", settings);
+            Assert.Contains("orientation=Landscape\n", settings);
         }
     }
 }
