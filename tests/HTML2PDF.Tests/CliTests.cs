@@ -73,10 +73,7 @@ namespace HTML2PDF.Tests
         [Fact]
         public void CreatePdfPostsDataLicenseAndPlainAndSavesTheAnswer()
         {
-            var port = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-            port.Start();
-            string uri = "http://127.0.0.1:" + ((IPEndPoint)port.LocalEndpoint).Port + "/";
-            port.Stop();
+            string uri = ServiceFixture.FreeAddress();
             var listener = new HttpListener();
             listener.Prefixes.Add(uri);
             listener.Start();

@@ -23,14 +23,23 @@ namespace HTML2PDF.Tests
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\HTML2PDF"))
                 foreach (string name in key.GetValueNames())
                     saved[name] = key.GetValue(name);
+            string uri = FreeAddress();
+            service = Mono("ConversionService.exe", new Uri(uri).Port.ToString());
+            service.StandardOutput.ReadLine();
+            Environment.SetEnvironmentVariable("HTML2PDF_SERVICE_URI", uri);
+            Environment.SetEnvironmentVariable("HTML2PDF_UPDATE_URI", uri + "update.php");
+        }
+
+        /// <summary>
+        /// http://127.0.0.1:PORT/ on a port that is free
+        /// </summary>
+        public static string FreeAddress()
+        {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
-            service = Mono("ConversionService.exe", port.ToString());
-            service.StandardOutput.ReadLine();
-            Environment.SetEnvironmentVariable("HTML2PDF_SERVICE_URI", "http://127.0.0.1:" + port + "/");
-            Environment.SetEnvironmentVariable("HTML2PDF_UPDATE_URI", "http://127.0.0.1:" + port + "/update.php");
+            return "http://127.0.0.1:" + port + "/";
         }
 
         /// <summary>
