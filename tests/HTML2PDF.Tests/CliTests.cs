@@ -73,10 +73,8 @@ namespace HTML2PDF.Tests
         [Fact]
         public void CreatePdfPostsDataLicenseAndPlainAndSavesTheAnswer()
         {
-            string uri = ServiceFixture.FreeAddress();
-            var listener = new HttpListener();
-            listener.Prefixes.Add(uri);
-            listener.Start();
+            string uri;
+            HttpListener listener = ServiceFixture.Listen(out uri);
             var request = Task.Run(() =>
             {
                 HttpListenerContext ctx = listener.GetContext();

@@ -156,10 +156,8 @@ namespace HTML2PDF.Tests
         [Fact]
         public void UpdateCheckAsksTheUpdateAddressForThisVersion()
         {
-            string uri = ServiceFixture.FreeAddress();
-            var listener = new HttpListener();
-            listener.Prefixes.Add(uri);
-            listener.Start();
+            string uri;
+            HttpListener listener = ServiceFixture.Listen(out uri);
             string saved = Environment.GetEnvironmentVariable("HTML2PDF_UPDATE_URI");
             Environment.SetEnvironmentVariable("HTML2PDF_UPDATE_URI", uri + "update.php");
             try

@@ -43,6 +43,18 @@ namespace HTML2PDF.Tests
         }
 
         /// <summary>
+        /// A test's own listener on a free address, to see what the client sends
+        /// </summary>
+        public static HttpListener Listen(out string uri)
+        {
+            uri = FreeAddress();
+            var listener = new HttpListener();
+            listener.Prefixes.Add(uri);
+            listener.Start();
+            return listener;
+        }
+
+        /// <summary>
         /// Start a program of the output folder under mono
         /// </summary>
         public static Process Mono(string exe, string args)
