@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Net;
 using System.Reflection;
-using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using brirelio.html2pdf;
@@ -51,12 +50,6 @@ namespace HTML2PDF.Tests
             var e = new DoWorkEventArgs(new List<string>(args));
             Call(gui, "html2pdfWorker_DoWork", null, e);
             return (Exception)e.Result;
-        }
-
-        private static string Sent(GUI gui)
-        {
-            string s = Get<Html2PdfWrapper>(gui, "Service").Settings;
-            return Encoding.Default.GetString(Convert.FromBase64String(s.Substring(1)));
         }
 
         [Fact]
@@ -125,7 +118,7 @@ namespace HTML2PDF.Tests
             Get<ComboBox>(gui, "iPageSize").SelectedIndex = 5;
             Get<TextBox>(gui, "iTitle").Text = "Licensed only";
             Assert.True((bool)Call(gui, "SettingsToService"));
-            string sent = Sent(gui);
+            string sent = Html2PdfWrapperTests.Decode(Get<Html2PdfWrapper>(gui, "Service").Settings);
             Assert.Contains("orientation=Landscape\n", sent);
             Assert.Contains("printermode=1\n", sent);
             Assert.Contains("pagesize=A4\n", sent);
@@ -210,7 +203,7 @@ namespace HTML2PDF.Tests
             }
             string[] answer = new Html2PdfIE().HTML2PDF("http://example.test/page").Split('\t');
             Assert.Equal("SOME-KEY", answer[0]);
-            string settings = Encoding.Default.GetString(Convert.FromBase64String(answer[1].Substring(1)));
+            string settings = Html2PdfWrapperTests.Decode(answer[1]);
             Assert.Contains("url=http://example.test/page\n", settings);
             Assert.Contains("orientation=Landscape\n", settings);
         }

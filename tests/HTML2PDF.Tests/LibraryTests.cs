@@ -42,7 +42,7 @@ namespace HTML2PDF.Tests
 
     public class Html2PdfWrapperTests
     {
-        private static string Decode(string settings)
+        internal static string Decode(string settings)
         {
             Assert.StartsWith("$", settings);
             return Encoding.Default.GetString(Convert.FromBase64String(settings.Substring(1)));
