@@ -198,7 +198,6 @@ namespace HTML2PDF.Tests
             {
                 Get<ComboBox>(gui, "iOrientation").SelectedIndex = 1;
                 Get<TextBox>(gui, "iLicense").Text = "SOME-KEY";
-                Assert.True((bool)Call(gui, "SettingsToService"));
                 Call(gui, "bSaveIE_LinkClicked", null, null);
             }
             string[] answer = new Html2PdfIE().HTML2PDF("http://example.test/page").Split('\t');

@@ -899,6 +899,8 @@ namespace brirelio.html2pdf
         /// <param name="e">Event</param>
         private void bSaveIE_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (!SettingsToService())
+                return;
             SaveSettings(true);
         }
 
