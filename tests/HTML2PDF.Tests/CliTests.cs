@@ -40,11 +40,13 @@ namespace HTML2PDF.Tests
         }
 
         [Fact]
-        public void PageWithItsOptionsGoesToStdoutQuietly()
+        public void PageWithItsOptionsGoesToStdoutIntactWithOrWithoutQuiet()
         {
             byte[] stdout;
             Assert.Equal(0, Cli(ServiceFixture.Page("Quarterly report") + " - --pagesize=A5 --orientation=Landscape --quiet", out stdout));
             Assert.Equal("595x420", MediaBox(stdout));
+            Assert.Equal(0, Cli(ServiceFixture.Page("Greeted") + " - --pagesize=A5", out stdout));
+            Assert.Equal("420x595", MediaBox(stdout));
         }
 
         [Fact]

@@ -48,6 +48,7 @@ namespace brirelio.html2pdf
                     tmp = key.GetValue("license", null) as string;
                     if (tmp != null)
                         h.License = tmp;
+                    key.Close();
                 }
                 catch (Exception)
                 {
@@ -71,6 +72,9 @@ namespace brirelio.html2pdf
             foreach (string k in da.Keys)
                 settings.Add(k + "=" + da[k]);
             h.Settings = string.Join("\n", settings.ToArray());
+            // Texts go to stderr where the PDF goes to stdout
+            if (output == "-")
+                Console.SetOut(Console.Error);
             // Greeting
             if (!da.ContainsKey("quiet"))
             {
