@@ -27,6 +27,7 @@ namespace HTML2PDF.Tests
         {
             LanguageManager.LoadString("{0} of {1}\\n\n{1} von {0}\\nfertig\n\nUntranslated\n?\n", "de");
             Assert.Equal("2 von 1\r\nfertig", LanguageManager.GetText("{0} of {1}\\n", new object[] { 1, "2" }));
+            Assert.Equal(" von 1\r\nfertig", LanguageManager.GetText("{0} of {1}\\n", new object[] { 1, null }));
             Assert.Equal("Untranslated", LanguageManager.GetText("Untranslated"));
         }
 
