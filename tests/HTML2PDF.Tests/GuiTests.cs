@@ -99,9 +99,12 @@ namespace HTML2PDF.Tests
             using (GUI gui = Open("en"))
             {
                 Assert.False(Get<RadioButton>(gui, "iBatch").Enabled);
+                Get<RadioButton>(gui, "iBatch").Checked = true;
                 string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
                 Directory.CreateDirectory(dir);
                 string a = ServiceFixture.Page("First"), b = ServiceFixture.Page("Second");
+                Assert.Null(Work(gui, dir, a));
+                Assert.Single(Directory.GetFiles(dir));
                 Assert.Null(Work(gui, dir, a, b));
                 foreach (string url in new[] { a, b })
                     Assert.Single(Directory.GetFiles(dir, "*" + Path.GetFileNameWithoutExtension(new Uri(url).LocalPath) + "_html.pdf"));

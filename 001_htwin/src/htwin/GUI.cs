@@ -120,6 +120,7 @@ namespace brirelio.html2pdf
                 if (o != null) Service.License = o;
                 o = rkHKCU.GetValue("language") as string;
                 if (o != null) LanguageManager.LoadText(o);
+                rkHKCU.Close();
                 SettingsFromService();
             }
             catch (Exception) { }
@@ -917,7 +918,10 @@ namespace brirelio.html2pdf
                 RegistryKey rkIE = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Internet Explorer\\MenuExt", true);
                 if (iCMEnabled.Checked)
                 {
-                    if (rkIE.OpenSubKey("PDF Download") == null)
+                    RegistryKey rkOld = rkIE.OpenSubKey("PDF Download");
+                    if (rkOld != null)
+                        rkOld.Close();
+                    else
                     {
                         RegistryKey rkE = rkIE.CreateSubKey("PDF Download");
                         rkE.SetValue(null, "file://" + Path.Combine(AppPath, "html2pdf.html"));
@@ -1005,8 +1009,10 @@ namespace brirelio.html2pdf
             Startup = true;
             try
             {
-                if (Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Internet Explorer\\MenuExt\\PDF Download", false) != null)
+                RegistryKey rkCM = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Internet Explorer\\MenuExt\\PDF Download", false);
+                if (rkCM != null)
                 {
+                    rkCM.Close();
                     iCMEnabled.Checked = true;
                     iCMDisabled.Checked = false;
                 }
@@ -1028,8 +1034,10 @@ namespace brirelio.html2pdf
             Startup = true;
             try
             {
-                if (Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Internet Explorer\\Extensions\\{2b1b0395-9de8-480c-889f-406992290fca}", false) != null)
+                RegistryKey rkM = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Internet Explorer\\Extensions\\{2b1b0395-9de8-480c-889f-406992290fca}", false);
+                if (rkM != null)
                 {
+                    rkM.Close();
                     iMEnabled.Checked = true;
                     iMDisabled.Checked = false;
                 }
@@ -1134,7 +1142,7 @@ namespace brirelio.html2pdf
                 if (fbd.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) return;
                 args.Add(fbd.SelectedPath);
                 foreach (string url in iUrls.Text.Split("\n".ToCharArray()))
-                    if (url != "")
+                    if (url.Trim() != "")
                         args.Add(url.Trim());
             }
             Status.Show();
@@ -1155,11 +1163,12 @@ namespace brirelio.html2pdf
             {
                 List<string> args = e.Argument as List<string>;
                 if (args == null) throw new Exception(Txt("Internal error: Invalid worker arguments"));
-                bool multi = args.Count > 2;
+                bool multi = iBatch.Checked;
                 List<string> err_list = new List<string>();
                 string output = null;
                 foreach (string arg in args)
                 {
+                    if (html2pdfWorker.CancellationPending) break;
                     if (output == null)
                     {
                         output = arg;
@@ -1282,7 +1291,7 @@ namespace brirelio.html2pdf
                         p.StartInfo.FileName = newURL;
                         p.Start();
                     }
-                    Close();
+                    BeginInvoke(new MethodInvoker(Close));
                 }
                 catch (Exception ex)
                 {
