@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net;
 using System.Net.Security;
 using System.Security.Cryptography;
@@ -627,11 +628,11 @@ namespace brirelio.html2pdf
                     }
                     if (TocLevelIndentation > 0)
                     {
-                        data["toclevelindentation"] = (TocLevelIndentation).ToString();
+                        data["toclevelindentation"] = (TocLevelIndentation).ToString(CultureInfo.InvariantCulture);
                     }
                     if (TocFontSizeShrink > 0)
                     {
-                        data["tocfontsizeshrink"] = (TocFontSizeShrink).ToString();
+                        data["tocfontsizeshrink"] = (TocFontSizeShrink).ToString(CultureInfo.InvariantCulture);
                     }
                 }
 
@@ -661,6 +662,9 @@ namespace brirelio.html2pdf
                 {
                     case PageOrientation.Landscape:
                         data["orientation"] = "Landscape";
+                        break;
+                    case PageOrientation.Portrait:
+                        data["orientation"] = "Portrait";
                         break;
                 }
 
@@ -817,7 +821,7 @@ namespace brirelio.html2pdf
 
                 if (Zoom != 1)
                 {
-                    data["zoom"] = (Zoom).ToString();
+                    data["zoom"] = (Zoom).ToString(CultureInfo.InvariantCulture);
                 }
 
                 // replace
@@ -905,7 +909,7 @@ namespace brirelio.html2pdf
                     data["attachment"] = "1";
                     foreach (string key in Attachments.Keys)
                     {
-                        data["attachment_" + key] = Attachments[key];
+                        data["attachment_" + key] = key + ":" + Attachments[key];
                     }
                 }
 
@@ -1056,14 +1060,14 @@ namespace brirelio.html2pdf
                         case "toclevelindentation":
                             {
                                 float in_toclevelindentation = 0;
-                                float.TryParse(setting_value, out in_toclevelindentation);
+                                float.TryParse(setting_value.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out in_toclevelindentation);
                                 TocLevelIndentation = in_toclevelindentation;
                             }
                             break;
                         case "tocfontsizeshrink":
                             {
                                 float in_tocfontsizeshrink = 0;
-                                float.TryParse(setting_value, out in_tocfontsizeshrink);
+                                float.TryParse(setting_value.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out in_tocfontsizeshrink);
                                 TocFontSizeShrink = in_tocfontsizeshrink;
                             }
                             break;
@@ -1271,7 +1275,7 @@ namespace brirelio.html2pdf
                         case "zoom":
                             {
                                 float in_zoom = 0;
-                                float.TryParse(setting_value, out in_zoom);
+                                float.TryParse(setting_value.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out in_zoom);
                                 Zoom = in_zoom;
                             }
                             break;
