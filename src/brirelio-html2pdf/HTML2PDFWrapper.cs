@@ -531,7 +531,7 @@ namespace brirelio.html2pdf
                 }
                 if (HeaderSpacing > 0)
                 {
-                    data["headerspacing"] = (HeaderSpacing).ToString();
+                    data["headerspacing"] = HeaderSpacing.ToString();
                 }
                 if (HeaderFont != null)
                 {
@@ -539,7 +539,7 @@ namespace brirelio.html2pdf
                 }
                 if (HeaderFontSize > 0)
                 {
-                    data["headerfontsize"] = (HeaderFontSize).ToString();
+                    data["headerfontsize"] = HeaderFontSize.ToString();
                 }
                 if (HtmlHeaderUri != null)
                 {
@@ -564,7 +564,7 @@ namespace brirelio.html2pdf
                 }
                 if (FooterSpacing > 0)
                 {
-                    data["footerspacing"] = (FooterSpacing).ToString();
+                    data["footerspacing"] = FooterSpacing.ToString();
                 }
                 if (FooterFont != null)
                 {
@@ -572,7 +572,7 @@ namespace brirelio.html2pdf
                 }
                 if (FooterFontSize > 0)
                 {
-                    data["footerfontsize"] = (FooterFontSize).ToString();
+                    data["footerfontsize"] = FooterFontSize.ToString();
                 }
                 if (HtmlFooterUri != null)
                 {
@@ -628,11 +628,11 @@ namespace brirelio.html2pdf
                     }
                     if (TocLevelIndentation > 0)
                     {
-                        data["toclevelindentation"] = (TocLevelIndentation).ToString(CultureInfo.InvariantCulture);
+                        data["toclevelindentation"] = TocLevelIndentation.ToString(CultureInfo.InvariantCulture);
                     }
                     if (TocFontSizeShrink > 0)
                     {
-                        data["tocfontsizeshrink"] = (TocFontSizeShrink).ToString(CultureInfo.InvariantCulture);
+                        data["tocfontsizeshrink"] = TocFontSizeShrink.ToString(CultureInfo.InvariantCulture);
                     }
                 }
 
@@ -643,15 +643,15 @@ namespace brirelio.html2pdf
 
                 if (Margin != null)
                 {
-                    data["margin_top"] = (Margin.Top).ToString();
-                    data["margin_bottom"] = (Margin.Bottom).ToString();
-                    data["margin_left"] = (Margin.Left).ToString();
-                    data["margin_right"] = (Margin.Right).ToString();
+                    data["margin_top"] = Margin.Top.ToString();
+                    data["margin_bottom"] = Margin.Bottom.ToString();
+                    data["margin_left"] = Margin.Left.ToString();
+                    data["margin_right"] = Margin.Right.ToString();
                 }
 
                 if (MinFontSize > 0)
                 {
-                    data["minfontsize"] = (MinFontSize).ToString();
+                    data["minfontsize"] = MinFontSize.ToString();
                 }
                 if (NoBackground)
                 {
@@ -670,11 +670,11 @@ namespace brirelio.html2pdf
 
                 if (PageHeight > 0)
                 {
-                    data["pageheight"] = (PageHeight).ToString();
+                    data["pageheight"] = PageHeight.ToString();
                 }
                 if (PageWidth > 0)
                 {
-                    data["pagewidth"] = (PageWidth).ToString();
+                    data["pagewidth"] = PageWidth.ToString();
                 }
 
                 if (PageSize != PageSizes.Default && PageSize != PageSizes.Custom)
@@ -808,11 +808,11 @@ namespace brirelio.html2pdf
                 }
                 if (ImageQuality > 0)
                 {
-                    data["imagequality"] = (ImageQuality).ToString();
+                    data["imagequality"] = ImageQuality.ToString();
                 }
                 if (ImageDpi > 0)
                 {
-                    data["imagedpi"] = (ImageDpi).ToString();
+                    data["imagedpi"] = ImageDpi.ToString();
                 }
                 if (OptimizeForWeb)
                 {
@@ -821,7 +821,7 @@ namespace brirelio.html2pdf
 
                 if (Zoom != 1)
                 {
-                    data["zoom"] = (Zoom).ToString(CultureInfo.InvariantCulture);
+                    data["zoom"] = Zoom.ToString(CultureInfo.InvariantCulture);
                 }
 
                 // replace
@@ -919,7 +919,7 @@ namespace brirelio.html2pdf
                 }
                 if (OutlineDepth > 0)
                 {
-                    data["outlinedepth"] = (OutlineDepth).ToString();
+                    data["outlinedepth"] = OutlineDepth.ToString();
                 }
 
                 // build ini string
@@ -1491,7 +1491,7 @@ namespace brirelio.html2pdf
                     writer.Write(postData, 0, postData.Length);
                 }
 
-                using (Stream reader = (webReq.GetResponse() as HttpWebResponse).GetResponseStream())
+                using (Stream reader = webReq.GetResponse().GetResponseStream())
                 {
                     var bytelist = new List<byte>();
                     int bytesread = 1;
