@@ -417,7 +417,7 @@ namespace brirelio.html2pdf
                 Service.OptimizeForWeb = iOptimizeForWeb.Checked;
                 Service.GrayScale = iGrayScale.Checked;
                 Service.NoShrink = iNoShrink.Checked;
-                Service.ImageQuality = (int)iImageQuality.Value;
+                Service.ImageQuality = iImageQuality.Value;
                 switch (iImageDpi.SelectedIndex)
                 {
                     case 0:
