@@ -88,7 +88,7 @@ namespace brirelio.Tools
             if (data != null)
             {
                 for (int i = 0; i < data.Length; i++)
-                    Result = Result.Replace("{" + i.ToString() + "}", data[i] == null ? "" : data[i].GetType() == typeof(string) ? (data[i] as string) : data[i].ToString());
+                    Result = Result.Replace("{" + i.ToString() + "}", data[i] == null ? "" : data[i].ToString());
             }
             return Result.Replace("\\n", "\r\n");
         }
