@@ -966,7 +966,10 @@ namespace brirelio.html2pdf
                 RegistryKey rkIE = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Internet Explorer\\Extensions", true);
                 if (iMEnabled.Checked)
                 {
-                    if (rkIE.OpenSubKey("{2b1b0395-9de8-480c-889f-406992290fca}") == null)
+                    RegistryKey rkOld = rkIE.OpenSubKey("{2b1b0395-9de8-480c-889f-406992290fca}");
+                    if (rkOld != null)
+                        rkOld.Close();
+                    else
                     {
                         RegistryKey rkE = rkIE.CreateSubKey("{2b1b0395-9de8-480c-889f-406992290fca}");
                         rkE.SetValue("CLSID", "");
